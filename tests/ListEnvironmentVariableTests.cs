@@ -22,7 +22,7 @@ namespace RunMultipleBatFiles
 		{
 			var list = new ListEnvironmentVariable();
 			list.Set(Boxes(list.GetNum()));
-			for (int i = 0; i < 10; i++)
+			for (int i = 0; i < list.GetNum(); i++)
 			{
 				Assert.Equal("N" + i, list.Variables[i]);
 				Assert.Equal("v" + i, list.Values[i]);
@@ -33,7 +33,7 @@ namespace RunMultipleBatFiles
 		public void GetWritesEachSlotIntoThePairOfItsPlace()
 		{
 			var list = new ListEnvironmentVariable();
-			for (int i = 0; i < 10; i++)
+			for (int i = 0; i < list.GetNum(); i++)
 			{
 				list.Variables[i] = "X" + i;
 				list.Values[i] = "x" + i;
